@@ -55,17 +55,15 @@ namespace My_Desktop_App
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField__SayHello = _SayHello;
-                if (withEventsField__SayHello != null)
+                if (_SayHello != null)
                 {
-                    withEventsField__SayHello.Click -= SayHello_Click;
+                    _SayHello.Click -= SayHello_Click;
                 }
 
                 _SayHello = value;
-                withEventsField__SayHello = _SayHello;
-                if (withEventsField__SayHello != null)
+                if (_SayHello != null)
                 {
-                    withEventsField__SayHello.Click += SayHello_Click;
+                    _SayHello.Click += SayHello_Click;
                 }
             }
         }
